@@ -28,7 +28,7 @@ public class MainMenuScript : MonoBehaviour
     /// <summary>
     /// Seconds left before errorText is hidden; it only changes while errorText is enabled.
     /// </summary>
-    private float errortimer;
+    private float errortimer = 2;
 
     public GameObject Gun1;
     public GameObject Gun2;
@@ -656,9 +656,9 @@ public class MainMenuScript : MonoBehaviour
             }
         }
 
-        // The timer counts down only while the message is visible. When it reaches zero the
-        // message is hidden and the timer is reset to 2, so a later message stays for about two
-        // seconds.
+        // The timer counts down only while the message is visible. It starts at 2, and when it
+        // reaches zero the message is hidden and the timer is reset to 2, so every message stays
+        // for about two seconds.
         if (errorText.enabled)
         {
             if (errortimer >= 0)

@@ -8,7 +8,7 @@ namespace UnityEngine
     public class AndroidJavaObject
     {
         /// <summary>The activity the player runs in; the host reads what was started from its calls.</summary>
-        public static AndroidJavaObject currentActivity = new AndroidJavaObject("com.unity3d.player.UnityPlayerActivity");
+        public static readonly AndroidJavaObject currentActivity = new AndroidJavaObject("com.unity3d.player.UnityPlayerActivity");
 
         public readonly string className;
         public readonly List<(string method, object[] args)> calls = new();

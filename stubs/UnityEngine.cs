@@ -154,7 +154,7 @@ namespace UnityEngine
             Application.openedURL = null;
             Application.quitRequested = false;
             admob.Admob.Instance().banners.Clear();
-            AndroidJavaObject.currentActivity = new AndroidJavaObject("com.unity3d.player.UnityPlayerActivity");
+            AndroidJavaObject.currentActivity.calls.Clear();
         }
     }
 }

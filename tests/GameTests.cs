@@ -295,10 +295,10 @@ public class GameTests
     public void EachLevelNameKeepsItsOwnTarget()
     {
         (int scene, int score, bool complete)[] cases = { (1, 9, false), (1, 10, true), (11, 10, false), (11, 19, false), (11, 20, true), (72, 1000, false) };
+        BuildSettings.Register(72, "61", () => new GameObject("ScoreManager").AddComponent<ScoreManager>().ScoreText = new GameObject("ScoreText").AddComponent<UILabel>());
         foreach (var (scene, score, complete) in cases)
         {
             Load(scene);
-            BuildSettings.Register(72, "61", () => new GameObject("ScoreManager").AddComponent<ScoreManager>().ScoreText = new GameObject("ScoreText").AddComponent<UILabel>());
             Host.Frames(1);
             ScoreManager.score = score;
             Host.Frames(1);

@@ -4,7 +4,7 @@ public class Share : MonoBehaviour {
 
 
 	string subject = "https://play.google.com/store/apps/details?id=com.example.shooting.game";
-	string body=string.Empty;
+	string body = "https://play.google.com/store/apps/details?id=com.example.shooting.game";
 	
 	/// <summary>
 	/// Builds an ACTION_SEND text/plain intent and starts it from Unity's current activity.

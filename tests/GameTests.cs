@@ -219,7 +219,7 @@ public class GameTests
             "setAction android.intent.action.SEND",
             "setType text/plain",
             "putExtra android.intent.extra.SUBJECT https://play.google.com/store/apps/details?id=com.example.shooting.game",
-            "putExtra android.intent.extra.TEXT ",
+            "putExtra android.intent.extra.TEXT https://play.google.com/store/apps/details?id=com.example.shooting.game",
         }, intent.calls.Select(c => c.method + " " + string.Join(" ", c.args)));
     }
 

@@ -35,7 +35,7 @@ public class RPB : MonoBehaviour
         if (currentAmount >= 0)
         {
             // At speed 20 the bar reaches 100 in 5 seconds.
-            currentAmount += speed * 1 * Time.deltaTime;
+            currentAmount += speed * Time.deltaTime;
          ((Text)TextIndicator.GetComponent("Text")).text = (int)currentAmount + "%";
            TextLoading.gameObject.SetActive(true);
         }

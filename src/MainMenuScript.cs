@@ -163,9 +163,9 @@ public class MainMenuScript : MonoBehaviour
         // all three gun models stay hidden while the shop is closed. Store sets it to 0, and every
         // way out of the shop sets it back to 100.
         GunCounter = 100;
+        // All gun models start hidden to match GunCounter being 100.
         Gun1.SetActive(false);
         Gun2.SetActive(false);
-        // All gun models start hidden to match GunCounter being 100.
         Gun3.SetActive(false);
 
 		//Initalize the ads
